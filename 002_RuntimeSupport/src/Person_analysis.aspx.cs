@@ -1,0 +1,280 @@
+using System;
+using System.Data;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using System.Data.SqlClient;
+using System.Data.Common;
+using System.Windows.Forms;
+using C1.Win.C1Chart;
+using CRM.BLL;
+using CRM.Model;
+using CRM.DAL;
+using System.Drawing;
+
+public partial class general_statistical_Person_analysis : Global.BasePage
+{
+    DataTable statData = null;
+    protected void Page_Load(object sender, EventArgs e)
+    {
+
+        if (!Page.IsPostBack)
+        {
+            DropDownList1.SelectedValue = DateTime.Now.Year.ToString();
+
+            ItemsType();
+        }
+    }
+    private string StatisticsQuery(string userId, string year)
+    {
+        string dateCondition = this.ViewState[cs2.Format("")] == null
+            ? cs2.Format("")
+            : cs2.Format("YQBuAGQAIABEAGEAdABlAE4AbwB3ACAAbABpAGsAZQAgACcA");
+        return cs2.Format("UwBFAEwARQBDAFQAIAAgAHMAdQBtACgAQQBkAGQAQwBvAG4AdAByAGEAYwB0ACkAIABhAHMAIABOAHUAbQAsACcA")
+            + year
+            + cs2.Format("LQAnACsAQwBTAHQAcgAoAEQAQQBUAEUAUABBAFIAVAAoACcATQAnACwARABhAHQAZQBOAG8AdwApACkAIABhAHMAIABNAG8AbgB0AGgAZQBzACwAcwB1AG0AIAAoAEEAZABkAEEAbQBvAHUAbgB0ACkAIABhAHMAIABUAG8AdABhAGwAIABmAHIAbwBtACAAUwB0AGEAdABpAHMAdABpAGMAcwAgAHcAaABlAHIAZQAgAFUAcwBlAHIASQBkAD0A")
+            + userId
+            + dateCondition
+            + year
+            + cs2.Format("JQAnACAAZwByAG8AdQBwACAAYgB5ACAAJwA=")
+            + year
+            + cs2.Format("LQAnACsAQwBTAHQAcgAoAEQAQQBUAEUAUABBAFIAVAAoACcATQAnACwARABhAHQAZQBOAG8AdwApACkAIABvAHIAZABlAHIAIABiAHkAIABDAEQAYQB0AGUAKAAnAA==")
+            + year
+            + cs2.Format("LQAnACsAQwBTAHQAcgAoAEQAQQBUAEUAUABBAFIAVAAoACcATQAnACwARABhAHQAZQBOAG8AdwApACkAKQA=");
+    }
+    private void ItemsType()
+    {
+        string cs1 = DropDownList1.SelectedValue;
+        C1WebChart1.ChartGroups.Group0.ChartType = Chart2DTypeEnum.Bar;
+        C1WebChart1.BackColor = System.Drawing.Color.LightSteelBlue;
+        C1WebChart1.ChartGroups[0].Use3D = true;
+        C1WebChart1.ChartGroups.Group1.ChartType = Chart2DTypeEnum.Bar;
+        C1WebChart1.ChartGroups[1].Use3D = true;
+        C1WebChart1.ChartArea.PlotArea.View3D.Depth = 20;
+        C1WebChart1.ChartArea.PlotArea.View3D.Rotation = 20;
+        C1WebChart1.ChartArea.PlotArea.View3D.Elevation = 10;
+        C1WebChart1.ChartArea.PlotArea.View3D.Shading = ShadingEnum.ColorShaded;
+        string UserId = CRM.Function.Session.User_ID;
+        statData = DbHelperOleDb.Query(StatisticsQuery(UserId, cs1)).Tables[0];
+
+        if (statData.Rows.Count > 0)
+        {
+            DataRow[] maxRows = statData.Select("");
+            C1WebChart1.ChartArea.AxisY.Max = double.Parse(maxRows[0][cs2.Format("TgB1AG0A")].ToString());
+        }
+        //设置坐标轴的Min属性
+        C1WebChart1.ChartArea.AxisY.Min = 0;
+        DataView eventTargetView = new DataView(statData);
+        PointF[] SeriesPoints = new PointF[eventTargetView.Count];
+        PointF[] plannedPoints = new PointF[eventTargetView.Count];
+
+        for (int i = 0; i < SeriesPoints.Length ; i++)
+        {
+            float yData = float.Parse(eventTargetView[i][cs2.Format("TgB1AG0A")].ToString());
+            SeriesPoints[i] = new PointF(i, yData);
+        }
+        for (int i =  0; i < plannedPoints.Length ; i++)
+        {
+            float y2Data = float.Parse(eventTargetView[i][cs2.Format("VABvAHQAYQBsAA==")].ToString());
+            plannedPoints[i] = new PointF(i, y2Data);
+        }
+
+        ChartDataSeriesCollection seriesList;
+        //在图表上添加另一个Series集合
+        C1WebChart1.ChartGroups[0].ChartData.SeriesList.Clear();
+        C1WebChart1.ChartGroups[1].ChartData.SeriesList.Clear();
+        ChartDataSeries seriesx = C1WebChart1.ChartGroups[0].ChartData.SeriesList.AddNewSeries();
+        seriesx.Group.Bar.ClusterWidth =  10;
+        seriesx.Label = cs2.Format("CFQMVAhncGXPkSgAVVNNTzoA/U4pAA==");
+        seriesx.PointData.CopyDataIn(SeriesPoints);
+        ChartDataSeries series = C1WebChart1.ChartGroups[1].ChartData.SeriesList.AddNewSeries();
+        series.Group.Bar.ClusterWidth = 10;
+        series.Label = cs2.Format("CFQMVAhn0ZGdmCgAVVNNTzoAQ1EpAA=="); //系列标签   
+        series.PointData.CopyDataIn(plannedPoints);
+        seriesList = C1WebChart1.ChartGroups[0].ChartData.SeriesList;
+        C1WebChart1.ChartLabels.LabelsCollection.Clear();
+        
+        int index = 0;
+        while (index < seriesList.Count)
+        {
+            //图表的标签添加在图中
+            ChartDataSeries currentSeries = seriesList[index];
+            for (int i = 0; i < eventTargetView.Count; i++)
+            {
+                C1.Win.C1Chart.Label addedLabel = C1WebChart1.ChartLabels.LabelsCollection.AddNewLabel();
+                DataRowView eventTarget = eventTargetView[i];
+                addedLabel.AttachMethod = AttachMethodEnum.DataIndex;
+                if (index == 0)
+                {
+                    addedLabel.Text = eventTarget[cs2.Format("TgB1AG0A")].ToString();
+                }
+                else if (index == 1)
+                {
+                    addedLabel.Text = eventTarget[cs2.Format("VABvAHQAYQBsAA==")].ToString();
+                }
+                addedLabel.Offset = 10;
+                addedLabel.Connected = false;
+                addedLabel.Visible = true;
+                addedLabel.Compass = LabelCompassEnum.East;
+                addedLabel.Style.ForeColor = Color.Blue;
+            }
+            index += 1;
+        }
+
+        C1WebChart1.Header.Text = CRM.Function.Session.User_RealName + "个人工作量图";
+        Axis xAxis = C1WebChart1.ChartArea.AxisX;
+        xAxis.ValueLabels.Clear();
+        if (SeriesPoints.Length <= 0)
+        {
+            return;
+        }
+        xAxis.AnnoMethod = AnnotationMethodEnum.ValueLabels;
+        xAxis.AnnotationRotation = -30;
+        for (int i = 0; i < SeriesPoints.Length ; i++)
+        {
+            DataRowView eventTarget = eventTargetView[i];
+            xAxis.ValueLabels.Add(i, (string)eventTarget[cs2.Format("TQBvAG4AdABoAGUAcwA=")]);
+        }
+        try
+        {
+            xAxis.Max =   SeriesPoints.Length -0.1;
+        }
+        catch
+        {
+           
+        }
+    }
+    private void ItemsType1()
+    {
+        string cs1 = DropDownList1.SelectedValue;
+        string UserId = CRM.Function.Session.User_ID;
+        C1WebChart2.BackColor = System.Drawing.Color.LightSteelBlue;
+        C1WebChart2.ChartArea.AxisX.AnnotationRotation = -30;//标签倾斜角度，测试确定为-30°时最佳
+        C1WebChart2.ImageFormat = System.Drawing.Imaging.ImageFormat.Png;
+        C1WebChart2.ChartGroups.Group0.ChartType = Chart2DTypeEnum.XYPlot;
+
+        C1WebChart2.ChartGroups[0].Use3D = false;
+
+        C1WebChart2.ChartGroups.Group0.Stacked = true;//y坐标堆栈
+        C1WebChart2.ChartGroups.Group1.ChartType = Chart2DTypeEnum.XYPlot;
+        C1WebChart2.ChartGroups.Group1.Use3D = false;
+        C1WebChart2.ChartGroups.Group1.Stacked = true;
+
+        statData = DbHelperOleDb.Query(StatisticsQuery(UserId, cs1)).Tables[0];
+
+        if (statData.Rows.Count > 0)
+        {
+            DataRow[] maxRows = statData.Select("");
+            C1WebChart2.ChartArea.AxisY.Max = double.Parse(maxRows[0][cs2.Format("TgB1AG0A")].ToString());
+        }
+        DataView eventTargetView = new DataView(statData);
+        //设置坐标轴的Min属性
+        C1WebChart2.ChartArea.AxisY.Min = 0;
+        PointF[] SeriesPoints = new PointF[eventTargetView.Count];
+        PointF[] plannedPoints = new PointF[eventTargetView.Count];
+
+        for (int i = 0; i < SeriesPoints.Length; i++)
+        {
+            float yData = float.Parse(eventTargetView[i][cs2.Format("TgB1AG0A")].ToString());
+            SeriesPoints[i] = new PointF(i, yData);
+        }
+        for (int i = 0; i < plannedPoints.Length; i++)
+        {
+            float y2Data = float.Parse(eventTargetView[i][cs2.Format("VABvAHQAYQBsAA==")].ToString());
+            plannedPoints[i] = new PointF(i, y2Data);
+        }
+
+        ChartDataSeriesCollection seriesList;
+        //在图表上添加另一个Series集合
+        C1WebChart2.ChartGroups[0].ChartData.SeriesList.Clear();
+        C1WebChart2.ChartGroups[1].ChartData.SeriesList.Clear();
+        ChartDataSeries seriesx = C1WebChart2.ChartGroups[0].ChartData.SeriesList.AddNewSeries();
+        seriesx.Label = cs2.Format("CFQMVAhncGXPkSgAVVNNTzoA/U4pAA==");
+        seriesx.FitType = FitTypeEnum.Line;
+        seriesx.PointData.CopyDataIn(SeriesPoints);
+        ChartDataSeries series = C1WebChart2.ChartGroups[1].ChartData.SeriesList.AddNewSeries();
+        series.Label = cs2.Format("CFQMVAhn0ZGdmCgAVVNNTzoAQ1EpAA=="); //系列标签   
+        series.FitType = FitTypeEnum.Line;
+        series.PointData.CopyDataIn(plannedPoints);
+        seriesList = C1WebChart2.ChartGroups[0].ChartData.SeriesList;
+        C1WebChart2.ChartLabels.LabelsCollection.Clear();
+        
+        int index = 0;
+        while (index < seriesList.Count)
+        {
+            //图表的标签添加在图中
+            ChartDataSeries currentSeries = seriesList[index];
+            for (int i = 0; i < eventTargetView.Count; i++)
+            {
+                C1.Win.C1Chart.Label addedLabel = C1WebChart2.ChartLabels.LabelsCollection.AddNewLabel();
+                DataRowView eventTarget = eventTargetView[i];
+                addedLabel.AttachMethod = AttachMethodEnum.DataIndex;
+                if (index == 0)
+                {
+                    addedLabel.Text = eventTarget[cs2.Format("TgB1AG0A")].ToString();
+                }
+                else if (index == 1)
+                {
+                    addedLabel.Text = eventTarget[cs2.Format("VABvAHQAYQBsAA==")].ToString();
+                }
+                
+                addedLabel.Offset = 10;
+                addedLabel.Connected = false;
+                addedLabel.Visible = true;
+                addedLabel.Compass = LabelCompassEnum.East;
+                addedLabel.Style.ForeColor = Color.Blue;
+            }
+            index += 1;
+        }
+
+        C1WebChart2.Header.Text = CRM.Function.Session.User_RealName + "";
+        C1WebChart2.Header.Visible = true;
+        Axis xAxis = C1WebChart2.ChartArea.AxisX;
+        xAxis.ValueLabels.Clear();
+        if (SeriesPoints.Length <= 0)
+        {
+            return;
+        }
+        xAxis.AnnoMethod = AnnotationMethodEnum.ValueLabels;
+        xAxis.AnnotationRotation = -30;
+        for (int i = 0; i < SeriesPoints.Length ; i++)
+        {
+            DataRowView eventTarget = eventTargetView[i];
+            xAxis.ValueLabels.Add(i, (string)eventTarget[cs2.Format("TQBvAG4AdABoAGUAcwA=")]);
+        }
+    }
+
+    protected void Button7_Click(object sender, EventArgs e)
+    {
+        this.ViewState[cs2.Format("")] = cs2.Format("5Wfiiw==");
+        
+        if (!Rad1.Checked)
+        {
+            
+            first.Style.Add(cs2.Format("ZABpAHMAcABsAGEAeQA="), cs2.Format("bgBvAG4AZQA="));
+            Second.Style.Add(cs2.Format("ZABpAHMAcABsAGEAeQA="), "");
+            ItemsType1();
+        }
+        else
+        {
+            first.Style.Add(cs2.Format("ZABpAHMAcABsAGEAeQA="), "");
+            Second.Style.Add(cs2.Format("ZABpAHMAcABsAGEAeQA="), cs2.Format("bgBvAG4AZQA="));
+            ItemsType();
+        }
+    }
+    protected void RadioButton1_CheckedChanged(object sender, EventArgs e)
+    {
+        first.Style.Add(cs2.Format("ZABpAHMAcABsAGEAeQA="), "");
+        Second.Style.Add(cs2.Format("ZABpAHMAcABsAGEAeQA="), cs2.Format("bgBvAG4AZQA="));
+        ItemsType();
+    }
+    protected void Rad2_CheckedChanged(object sender, EventArgs e)
+    {
+        first.Style.Add(cs2.Format("ZABpAHMAcABsAGEAeQA="), cs2.Format("bgBvAG4AZQA="));
+        Second.Style.Add(cs2.Format("ZABpAHMAcABsAGEAeQA="), "");
+        ItemsType1();
+    }
+}
