@@ -21,6 +21,7 @@ namespace CRM.Model
         /// </summary>
         private int _client_Level;
         private int _client_Point;
+        private DateTime _client_ProBeginDate;
         private DateTime _client_ProEndDate;
         private int _client_TypeId;
         private int _exp6;
@@ -185,6 +186,10 @@ namespace CRM.Model
         ///Client_Point
         /// </summary>
         public int Client_Point { get { return _client_Point; } set { _client_Point = value; } }
+        /// <summary>
+        ///Client_ProBeginDate
+        /// </summary>
+        public DateTime Client_ProBeginDate { get { return _client_ProBeginDate; } set { _client_ProBeginDate = value; } }
         /// <summary>
         ///Client_ProEndDate
         /// </summary>

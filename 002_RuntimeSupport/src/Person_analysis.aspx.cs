@@ -14,6 +14,7 @@ using CRM.BLL;
 using CRM.Model;
 using CRM.DAL;
 using System.Drawing;
+using RuntimeSupport;
 
 public partial class general_statistical_Person_analysis : Global.BasePage
 {
@@ -23,6 +24,8 @@ public partial class general_statistical_Person_analysis : Global.BasePage
 
         if (!Page.IsPostBack)
         {
+            for (int year = DateTime.Now.Year - 5; year <= DateTime.Now.Year + 5; year++)
+                DropDownList1.Items.Add(year.ToString());
             DropDownList1.SelectedValue = DateTime.Now.Year.ToString();
 
             ItemsType();
@@ -30,20 +33,20 @@ public partial class general_statistical_Person_analysis : Global.BasePage
     }
     private string StatisticsQuery(string userId, string year)
     {
-        string dateCondition = this.ViewState[cs2.Format("")] == null
-            ? cs2.Format("")
-            : cs2.Format("YQBuAGQAIABEAGEAdABlAE4AbwB3ACAAbABpAGsAZQAgACcA");
-        return cs2.Format("UwBFAEwARQBDAFQAIAAgAHMAdQBtACgAQQBkAGQAQwBvAG4AdAByAGEAYwB0ACkAIABhAHMAIABOAHUAbQAsACcA")
+        string dateCondition = this.ViewState[NativeBridge.Decode("")] == null
+            ? NativeBridge.Decode("YQBuAGQAIABEAGEAdABlAE4AbwB3ACAAbABpAGsAZQAgACcA")
+            : NativeBridge.Decode("YQBuAGQAIABEAGEAdABlAE4AbwB3ACAAbABpAGsAZQAgACcA");
+        return NativeBridge.Decode("UwBFAEwARQBDAFQAIAAgAHMAdQBtACgAQQBkAGQAQwBvAG4AdAByAGEAYwB0ACkAIABhAHMAIABOAHUAbQAsACcA")
             + year
-            + cs2.Format("LQAnACsAQwBTAHQAcgAoAEQAQQBUAEUAUABBAFIAVAAoACcATQAnACwARABhAHQAZQBOAG8AdwApACkAIABhAHMAIABNAG8AbgB0AGgAZQBzACwAcwB1AG0AIAAoAEEAZABkAEEAbQBvAHUAbgB0ACkAIABhAHMAIABUAG8AdABhAGwAIABmAHIAbwBtACAAUwB0AGEAdABpAHMAdABpAGMAcwAgAHcAaABlAHIAZQAgAFUAcwBlAHIASQBkAD0A")
-            + userId
+            + NativeBridge.Decode("LQAnACsAQwBTAHQAcgAoAEQAQQBUAEUAUABBAFIAVAAoACcATQAnACwARABhAHQAZQBOAG8AdwApACkAIABhAHMAIABNAG8AbgB0AGgAZQBzACwAcwB1AG0AIAAoAEEAZABkAEEAbQBvAHUAbgB0ACkAIABhAHMAIABUAG8AdABhAGwAIABmAHIAbwBtACAAUwB0AGEAdABpAHMAdABpAGMAcwAgAHcAaABlAHIAZQAgAFUAcwBlAHIASQBkAD0A")
+            + userId + " "
             + dateCondition
             + year
-            + cs2.Format("JQAnACAAZwByAG8AdQBwACAAYgB5ACAAJwA=")
+            + NativeBridge.Decode("JQAnACAAZwByAG8AdQBwACAAYgB5ACAAJwA=")
             + year
-            + cs2.Format("LQAnACsAQwBTAHQAcgAoAEQAQQBUAEUAUABBAFIAVAAoACcATQAnACwARABhAHQAZQBOAG8AdwApACkAIABvAHIAZABlAHIAIABiAHkAIABDAEQAYQB0AGUAKAAnAA==")
+            + NativeBridge.Decode("LQAnACsAQwBTAHQAcgAoAEQAQQBUAEUAUABBAFIAVAAoACcATQAnACwARABhAHQAZQBOAG8AdwApACkAIABvAHIAZABlAHIAIABiAHkAIABDAEQAYQB0AGUAKAAnAA==")
             + year
-            + cs2.Format("LQAnACsAQwBTAHQAcgAoAEQAQQBUAEUAUABBAFIAVAAoACcATQAnACwARABhAHQAZQBOAG8AdwApACkAKQA=");
+            + NativeBridge.Decode("LQAnACsAQwBTAHQAcgAoAEQAQQBUAEUAUABBAFIAVAAoACcATQAnACwARABhAHQAZQBOAG8AdwApACkAKQA=");
     }
     private void ItemsType()
     {
@@ -63,7 +66,7 @@ public partial class general_statistical_Person_analysis : Global.BasePage
         if (statData.Rows.Count > 0)
         {
             DataRow[] maxRows = statData.Select("");
-            C1WebChart1.ChartArea.AxisY.Max = double.Parse(maxRows[0][cs2.Format("TgB1AG0A")].ToString());
+            C1WebChart1.ChartArea.AxisY.Max = double.Parse(maxRows[0][NativeBridge.Decode("TgB1AG0A")].ToString());
         }
         //设置坐标轴的Min属性
         C1WebChart1.ChartArea.AxisY.Min = 0;
@@ -73,12 +76,12 @@ public partial class general_statistical_Person_analysis : Global.BasePage
 
         for (int i = 0; i < SeriesPoints.Length ; i++)
         {
-            float yData = float.Parse(eventTargetView[i][cs2.Format("TgB1AG0A")].ToString());
+            float yData = float.Parse(eventTargetView[i][NativeBridge.Decode("TgB1AG0A")].ToString());
             SeriesPoints[i] = new PointF(i, yData);
         }
         for (int i =  0; i < plannedPoints.Length ; i++)
         {
-            float y2Data = float.Parse(eventTargetView[i][cs2.Format("VABvAHQAYQBsAA==")].ToString());
+            float y2Data = float.Parse(eventTargetView[i][NativeBridge.Decode("VABvAHQAYQBsAA==")].ToString());
             plannedPoints[i] = new PointF(i, y2Data);
         }
 
@@ -88,11 +91,11 @@ public partial class general_statistical_Person_analysis : Global.BasePage
         C1WebChart1.ChartGroups[1].ChartData.SeriesList.Clear();
         ChartDataSeries seriesx = C1WebChart1.ChartGroups[0].ChartData.SeriesList.AddNewSeries();
         seriesx.Group.Bar.ClusterWidth =  10;
-        seriesx.Label = cs2.Format("CFQMVAhncGXPkSgAVVNNTzoA/U4pAA==");
+        seriesx.Label = NativeBridge.Decode("CFQMVAhncGXPkSgAVVNNTzoA/U4pAA==");
         seriesx.PointData.CopyDataIn(SeriesPoints);
         ChartDataSeries series = C1WebChart1.ChartGroups[1].ChartData.SeriesList.AddNewSeries();
         series.Group.Bar.ClusterWidth = 10;
-        series.Label = cs2.Format("CFQMVAhn0ZGdmCgAVVNNTzoAQ1EpAA=="); //系列标签   
+        series.Label = NativeBridge.Decode("CFQMVAhn0ZGdmCgAVVNNTzoAQ1EpAA=="); //系列标签   
         series.PointData.CopyDataIn(plannedPoints);
         seriesList = C1WebChart1.ChartGroups[0].ChartData.SeriesList;
         C1WebChart1.ChartLabels.LabelsCollection.Clear();
@@ -109,11 +112,11 @@ public partial class general_statistical_Person_analysis : Global.BasePage
                 addedLabel.AttachMethod = AttachMethodEnum.DataIndex;
                 if (index == 0)
                 {
-                    addedLabel.Text = eventTarget[cs2.Format("TgB1AG0A")].ToString();
+                    addedLabel.Text = eventTarget[NativeBridge.Decode("TgB1AG0A")].ToString();
                 }
                 else if (index == 1)
                 {
-                    addedLabel.Text = eventTarget[cs2.Format("VABvAHQAYQBsAA==")].ToString();
+                    addedLabel.Text = eventTarget[NativeBridge.Decode("VABvAHQAYQBsAA==")].ToString();
                 }
                 addedLabel.Offset = 10;
                 addedLabel.Connected = false;
@@ -136,7 +139,7 @@ public partial class general_statistical_Person_analysis : Global.BasePage
         for (int i = 0; i < SeriesPoints.Length ; i++)
         {
             DataRowView eventTarget = eventTargetView[i];
-            xAxis.ValueLabels.Add(i, (string)eventTarget[cs2.Format("TQBvAG4AdABoAGUAcwA=")]);
+            xAxis.ValueLabels.Add(i, (string)eventTarget[NativeBridge.Decode("TQBvAG4AdABoAGUAcwA=")]);
         }
         try
         {
@@ -168,7 +171,7 @@ public partial class general_statistical_Person_analysis : Global.BasePage
         if (statData.Rows.Count > 0)
         {
             DataRow[] maxRows = statData.Select("");
-            C1WebChart2.ChartArea.AxisY.Max = double.Parse(maxRows[0][cs2.Format("TgB1AG0A")].ToString());
+            C1WebChart2.ChartArea.AxisY.Max = double.Parse(maxRows[0][NativeBridge.Decode("TgB1AG0A")].ToString());
         }
         DataView eventTargetView = new DataView(statData);
         //设置坐标轴的Min属性
@@ -178,12 +181,12 @@ public partial class general_statistical_Person_analysis : Global.BasePage
 
         for (int i = 0; i < SeriesPoints.Length; i++)
         {
-            float yData = float.Parse(eventTargetView[i][cs2.Format("TgB1AG0A")].ToString());
+            float yData = float.Parse(eventTargetView[i][NativeBridge.Decode("TgB1AG0A")].ToString());
             SeriesPoints[i] = new PointF(i, yData);
         }
         for (int i = 0; i < plannedPoints.Length; i++)
         {
-            float y2Data = float.Parse(eventTargetView[i][cs2.Format("VABvAHQAYQBsAA==")].ToString());
+            float y2Data = float.Parse(eventTargetView[i][NativeBridge.Decode("VABvAHQAYQBsAA==")].ToString());
             plannedPoints[i] = new PointF(i, y2Data);
         }
 
@@ -192,11 +195,11 @@ public partial class general_statistical_Person_analysis : Global.BasePage
         C1WebChart2.ChartGroups[0].ChartData.SeriesList.Clear();
         C1WebChart2.ChartGroups[1].ChartData.SeriesList.Clear();
         ChartDataSeries seriesx = C1WebChart2.ChartGroups[0].ChartData.SeriesList.AddNewSeries();
-        seriesx.Label = cs2.Format("CFQMVAhncGXPkSgAVVNNTzoA/U4pAA==");
+        seriesx.Label = NativeBridge.Decode("CFQMVAhncGXPkSgAVVNNTzoA/U4pAA==");
         seriesx.FitType = FitTypeEnum.Line;
         seriesx.PointData.CopyDataIn(SeriesPoints);
         ChartDataSeries series = C1WebChart2.ChartGroups[1].ChartData.SeriesList.AddNewSeries();
-        series.Label = cs2.Format("CFQMVAhn0ZGdmCgAVVNNTzoAQ1EpAA=="); //系列标签   
+        series.Label = NativeBridge.Decode("CFQMVAhn0ZGdmCgAVVNNTzoAQ1EpAA=="); //系列标签   
         series.FitType = FitTypeEnum.Line;
         series.PointData.CopyDataIn(plannedPoints);
         seriesList = C1WebChart2.ChartGroups[0].ChartData.SeriesList;
@@ -214,11 +217,11 @@ public partial class general_statistical_Person_analysis : Global.BasePage
                 addedLabel.AttachMethod = AttachMethodEnum.DataIndex;
                 if (index == 0)
                 {
-                    addedLabel.Text = eventTarget[cs2.Format("TgB1AG0A")].ToString();
+                    addedLabel.Text = eventTarget[NativeBridge.Decode("TgB1AG0A")].ToString();
                 }
                 else if (index == 1)
                 {
-                    addedLabel.Text = eventTarget[cs2.Format("VABvAHQAYQBsAA==")].ToString();
+                    addedLabel.Text = eventTarget[NativeBridge.Decode("VABvAHQAYQBsAA==")].ToString();
                 }
                 
                 addedLabel.Offset = 10;
@@ -243,38 +246,38 @@ public partial class general_statistical_Person_analysis : Global.BasePage
         for (int i = 0; i < SeriesPoints.Length ; i++)
         {
             DataRowView eventTarget = eventTargetView[i];
-            xAxis.ValueLabels.Add(i, (string)eventTarget[cs2.Format("TQBvAG4AdABoAGUAcwA=")]);
+            xAxis.ValueLabels.Add(i, (string)eventTarget[NativeBridge.Decode("TQBvAG4AdABoAGUAcwA=")]);
         }
     }
 
     protected void Button7_Click(object sender, EventArgs e)
     {
-        this.ViewState[cs2.Format("")] = cs2.Format("5Wfiiw==");
+        this.ViewState[NativeBridge.Decode("")] = NativeBridge.Decode("5Wfiiw==");
         
         if (!Rad1.Checked)
         {
             
-            first.Style.Add(cs2.Format("ZABpAHMAcABsAGEAeQA="), cs2.Format("bgBvAG4AZQA="));
-            Second.Style.Add(cs2.Format("ZABpAHMAcABsAGEAeQA="), "");
+            first.Style.Add(NativeBridge.Decode("ZABpAHMAcABsAGEAeQA="), NativeBridge.Decode("bgBvAG4AZQA="));
+            Second.Style.Add(NativeBridge.Decode("ZABpAHMAcABsAGEAeQA="), "");
             ItemsType1();
         }
         else
         {
-            first.Style.Add(cs2.Format("ZABpAHMAcABsAGEAeQA="), "");
-            Second.Style.Add(cs2.Format("ZABpAHMAcABsAGEAeQA="), cs2.Format("bgBvAG4AZQA="));
+            first.Style.Add(NativeBridge.Decode("ZABpAHMAcABsAGEAeQA="), "");
+            Second.Style.Add(NativeBridge.Decode("ZABpAHMAcABsAGEAeQA="), NativeBridge.Decode("bgBvAG4AZQA="));
             ItemsType();
         }
     }
     protected void RadioButton1_CheckedChanged(object sender, EventArgs e)
     {
-        first.Style.Add(cs2.Format("ZABpAHMAcABsAGEAeQA="), "");
-        Second.Style.Add(cs2.Format("ZABpAHMAcABsAGEAeQA="), cs2.Format("bgBvAG4AZQA="));
+        first.Style.Add(NativeBridge.Decode("ZABpAHMAcABsAGEAeQA="), "");
+        Second.Style.Add(NativeBridge.Decode("ZABpAHMAcABsAGEAeQA="), NativeBridge.Decode("bgBvAG4AZQA="));
         ItemsType();
     }
     protected void Rad2_CheckedChanged(object sender, EventArgs e)
     {
-        first.Style.Add(cs2.Format("ZABpAHMAcABsAGEAeQA="), cs2.Format("bgBvAG4AZQA="));
-        Second.Style.Add(cs2.Format("ZABpAHMAcABsAGEAeQA="), "");
+        first.Style.Add(NativeBridge.Decode("ZABpAHMAcABsAGEAeQA="), NativeBridge.Decode("bgBvAG4AZQA="));
+        Second.Style.Add(NativeBridge.Decode("ZABpAHMAcABsAGEAeQA="), "");
         ItemsType1();
     }
 }

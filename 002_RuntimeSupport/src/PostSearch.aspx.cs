@@ -21,7 +21,7 @@ public partial class general_Assistant_PostSearch : Global.BasePage
     {
         if (!IsPostBack)
         {
-            int i = Convert.ToInt32(Request.QueryString["where"]);
+            int i = Convert.ToInt32(Request.QueryString["type"]);
             string strsql = Request.QueryString[NativeBridge.Decode("dwBoAGUAcgBlAA==")].ToString().Replace("'", "''");
             while (true)
             {

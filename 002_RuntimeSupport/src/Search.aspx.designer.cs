@@ -1,0 +1,4 @@
+public partial class general_Assistant_Search
+{
+    protected global::System.Web.UI.WebControls.GridView gvSearch;
+}
