@@ -52,27 +52,27 @@ create table Client (
 
 create table Client_War (
     War_Id serial primary key,
-    Exp1 varchar(200),
-    Exp2 varchar(200),
-    Exp3 varchar(200),
-    Exp4 varchar(200),
-    Exp5 varchar(200),
+    Exp1 varchar(200) not null default '',
+    Exp2 varchar(200) not null default '',
+    Exp3 varchar(200) not null default '',
+    Exp4 varchar(200) not null default '',
+    Exp5 varchar(200) not null default '',
     Exp6 integer not null default 0,
     Exp7 integer not null default 0,
     Exp8 integer not null default 0,
     User_Id integer not null default 0,
-    War_Addr varchar(200),
-    War_City varchar(50),
-    War_Country varchar(50),
+    War_Addr varchar(200) not null default '',
+    War_City varchar(50) not null default '',
+    War_Country varchar(50) not null default '',
     War_CrDate timestamp,
-    War_Email varchar(100),
-    War_Fax varchar(50),
-    War_Intr text,
-    War_Name varchar(100),
-    War_Phone varchar(50),
-    War_Province varchar(50),
-    War_Way varchar(50),
-    War_Web varchar(100)
+    War_Email varchar(100) not null default '',
+    War_Fax varchar(50) not null default '',
+    War_Intr text not null default '',
+    War_Name varchar(100) not null default '',
+    War_Phone varchar(50) not null default '',
+    War_Province varchar(50) not null default '',
+    War_Way varchar(50) not null default '',
+    War_Web varchar(100) not null default ''
 );
 
 create table TranApply (

@@ -18,14 +18,12 @@ namespace CRM.DAL
         /// </summary>
         public static DataSet Query(string SQLString, params NpgsqlParameter[] cmdParms)
         {
-            using (NpgsqlConnection connection = new NpgsqlConnection(connectionString))
-            using (NpgsqlCommand cmd = new NpgsqlCommand(SQLString, connection))
+            return Execute(SQLString, cmdParms, cmd =>
             {
-                cmd.Parameters.AddRange(cmdParms);
                 DataSet ds = new DataSet();
                 new NpgsqlDataAdapter(cmd).Fill(ds, "ds");
                 return ds;
-            }
+            });
         }
 
         /// <summary>
@@ -33,13 +31,7 @@ namespace CRM.DAL
         /// </summary>
         public static int ExecuteSql(string SQLString, params NpgsqlParameter[] cmdParms)
         {
-            using (NpgsqlConnection connection = new NpgsqlConnection(connectionString))
-            using (NpgsqlCommand cmd = new NpgsqlCommand(SQLString, connection))
-            {
-                cmd.Parameters.AddRange(cmdParms);
-                connection.Open();
-                return cmd.ExecuteNonQuery();
-            }
+            return Execute(SQLString, cmdParms, cmd => cmd.ExecuteNonQuery());
         }
 
         /// <summary>
@@ -47,12 +39,17 @@ namespace CRM.DAL
         /// </summary>
         public static object GetSingle(string SQLString, params NpgsqlParameter[] cmdParms)
         {
+            return Execute(SQLString, cmdParms, cmd => cmd.ExecuteScalar());
+        }
+
+        private static T Execute<T>(string SQLString, NpgsqlParameter[] cmdParms, Func<NpgsqlCommand, T> run)
+        {
             using (NpgsqlConnection connection = new NpgsqlConnection(connectionString))
             using (NpgsqlCommand cmd = new NpgsqlCommand(SQLString, connection))
             {
                 cmd.Parameters.AddRange(cmdParms);
                 connection.Open();
-                return cmd.ExecuteScalar();
+                return run(cmd);
             }
         }
     }

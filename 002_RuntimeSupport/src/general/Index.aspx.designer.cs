@@ -1,0 +1,6 @@
+namespace general
+{
+    public partial class Index
+    {
+    }
+}
