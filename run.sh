@@ -22,7 +22,7 @@ install() {
 }
 
 database() {
-    pg_ctlcluster 15 main start 2>/dev/null || true
+    pg_ctlcluster 15 main start >/dev/null 2>&1 || true
     until su postgres -c "pg_isready -q"; do sleep 1; done
     if [ -z "$(su postgres -c "psql -tAc \"select 1 from pg_roles where rolname='crm'\"")" ]; then
         su postgres -c "psql -qc \"create role crm login password 'crm'\""
@@ -35,10 +35,12 @@ database() {
 }
 
 stop() {
-    local name
+    local name pid
     for name in nginx fastcgi; do
         if [ -f "$run/$name.pid" ]; then
-            kill "$(cat "$run/$name.pid")" 2>/dev/null || true
+            pid=$(cat "$run/$name.pid")
+            kill "$pid" 2>/dev/null || true
+            while kill -0 "$pid" 2>/dev/null; do sleep 0.2; done
             rm -f "$run/$name.pid"
         fi
     done
@@ -61,6 +63,7 @@ http {
     access_log off;
     server {
         listen 127.0.0.1:8080;
+        charset utf-8;
         root $web;
         location / {
             include /etc/nginx/fastcgi_params;
