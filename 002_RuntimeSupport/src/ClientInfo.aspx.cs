@@ -15,7 +15,7 @@ public partial class general_ClientManage_Public_ClientInfo : Global.BasePage
 {
     protected void Page_Load(object sender, EventArgs e)
     {
-        if (Request[DTKeys.FLD_NAME_Client_Guid] == "")
+        if (string.IsNullOrEmpty(Request[DTKeys.FLD_NAME_Client_Guid]))
             return;
         CRM.Model.Client Model = CRM.BLL.Client.GetModel(int.Parse(Request[DTKeys.FLD_NAME_Client_Guid].ToString()));
         if (Model == null)
@@ -42,7 +42,7 @@ public partial class general_ClientManage_Public_ClientInfo : Global.BasePage
     public string GetCid()
     {
         string cid = "";
-        if (Request[DTKeys.FLD_NAME_Client_Guid] != "")
+        if (!string.IsNullOrEmpty(Request[DTKeys.FLD_NAME_Client_Guid]))
         {
             cid = Request[DTKeys.FLD_NAME_Client_Guid].ToString();
         }
@@ -64,6 +64,8 @@ public partial class general_ClientManage_Public_ClientInfo : Global.BasePage
         }
         
        CRM.Model.Client Model = CRM.BLL.Client.GetModel(int.Parse(ViewState[DTKeys.FLD_NAME_Client_Guid].ToString()));
+       if (Model == null)
+           return;
        CRM.Model.Client_War mod = new CRM.Model.Client_War();
        mod.War_Addr = Model.Client_Addr;
        mod.War_City = Model.Client_City;
@@ -80,7 +82,7 @@ public partial class general_ClientManage_Public_ClientInfo : Global.BasePage
        mod.Exp2 =Model.User_Name;
        mod.User_Id = Model.User_Id;
        int m = CRM.BLL.Client_War.Add(mod);
-       int num = CRM.BLL.Client.Delete(int.Parse(ViewState[DTKeys.FLD_NAME_Client_Guid].ToString()));
+       int num = m > 0 ? CRM.BLL.Client.Delete(int.Parse(ViewState[DTKeys.FLD_NAME_Client_Guid].ToString())) : 0;
        if (num > 0)
        {
            ShowMsg("消息", "客户编号: " + ViewState[DTKeys.FLD_NAME_Client_Guid].ToString() + "客户已转入中标客户!");

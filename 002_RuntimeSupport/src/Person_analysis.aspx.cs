@@ -101,15 +101,18 @@ public partial class general_statistical_Person_analysis : Global.BasePage
         C1WebChart1.ChartLabels.LabelsCollection.Clear();
         
         int index = 0;
-        while (index < seriesList.Count)
+        while (index < 2)
         {
-            //图表的标签添加在图中
-            ChartDataSeries currentSeries = seriesList[index];
+            //图表的标签添加在图中, 每组一个系列
+            ChartDataSeries currentSeries = C1WebChart1.ChartGroups[index].ChartData.SeriesList[0];
             for (int i = 0; i < eventTargetView.Count; i++)
             {
                 C1.Win.C1Chart.Label addedLabel = C1WebChart1.ChartLabels.LabelsCollection.AddNewLabel();
                 DataRowView eventTarget = eventTargetView[i];
                 addedLabel.AttachMethod = AttachMethodEnum.DataIndex;
+                addedLabel.AttachMethodData.GroupIndex = index;
+                addedLabel.AttachMethodData.SeriesIndex = 0;
+                addedLabel.AttachMethodData.PointIndex = i;
                 if (index == 0)
                 {
                     addedLabel.Text = eventTarget[NativeBridge.Decode("TgB1AG0A")].ToString();
@@ -206,15 +209,18 @@ public partial class general_statistical_Person_analysis : Global.BasePage
         C1WebChart2.ChartLabels.LabelsCollection.Clear();
         
         int index = 0;
-        while (index < seriesList.Count)
+        while (index < 2)
         {
-            //图表的标签添加在图中
-            ChartDataSeries currentSeries = seriesList[index];
+            //图表的标签添加在图中, 每组一个系列
+            ChartDataSeries currentSeries = C1WebChart2.ChartGroups[index].ChartData.SeriesList[0];
             for (int i = 0; i < eventTargetView.Count; i++)
             {
                 C1.Win.C1Chart.Label addedLabel = C1WebChart2.ChartLabels.LabelsCollection.AddNewLabel();
                 DataRowView eventTarget = eventTargetView[i];
                 addedLabel.AttachMethod = AttachMethodEnum.DataIndex;
+                addedLabel.AttachMethodData.GroupIndex = index;
+                addedLabel.AttachMethodData.SeriesIndex = 0;
+                addedLabel.AttachMethodData.PointIndex = i;
                 if (index == 0)
                 {
                     addedLabel.Text = eventTarget[NativeBridge.Decode("TgB1AG0A")].ToString();

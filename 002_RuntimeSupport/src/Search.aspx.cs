@@ -8,6 +8,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using RuntimeGuard;
 using RuntimeSupport;
+using Npgsql;
 
 public partial class general_Assistant_Search : Global.BasePage
 {
@@ -22,27 +23,28 @@ public partial class general_Assistant_Search : Global.BasePage
         if (!IsPostBack)
         {
             int i = Convert.ToInt32(Request.QueryString["type"]);
-            string strsql = Request.QueryString[NativeBridge.Decode("dwBoAGUAcgBlAA==")].ToString().Replace("'", "''");
+            string strwhere = Request.QueryString[NativeBridge.Decode("dwBoAGUAcgBlAA==")].ToString();
+            string strsql;
             while (true)
             {
                 if (i == 0)
                 {
-                    strsql = NativeBridge.Decode("YQByAGUAYQAgAGwAaQBrAGUAIAAnACUA") + strsql + NativeBridge.Decode("JQAnAA==");
+                    strsql = NativeBridge.Decode("YQByAGUAYQAgAGwAaQBrAGUAIAAnACUA") + "' + @where + '" + NativeBridge.Decode("JQAnAA==");
                    
                 }
                 else
                 {
-                    strsql = "contact_Name like '" + strsql + NativeBridge.Decode("JwA=");
+                    strsql = "contact_Name like @where";
                  }
-                bdgv_search(strsql);
+                bdgv_search(strsql, strwhere);
                 break;
             }
         }
     }
 
-    private void bdgv_search(string strsql) 
+    private void bdgv_search(string strsql, string strwhere) 
     {
-        DataTable dt = CRM.BLL.Post_Tel.GetList(strsql).Tables[0];
+        DataTable dt = CRM.BLL.Post_Tel.GetList(strsql, new NpgsqlParameter("where", strwhere)).Tables[0];
         gvSearch.DataSource = dt;
         gvSearch.DataBind();
     }

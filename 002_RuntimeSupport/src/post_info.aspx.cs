@@ -8,6 +8,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using RuntimeGuard;
 using RuntimeSupport;
+using Npgsql;
 
 public partial class general_Assistant_post_info : Global.BasePage
 {
@@ -25,8 +26,8 @@ public partial class general_Assistant_post_info : Global.BasePage
             if (Request.QueryString["Name_id"] != null)
             {
                 strName = Request.QueryString["Name_id"].ToString();
-                bind_gvTel(" and Name_id ='" + strName.Replace("'", "''") + NativeBridge.Decode("JwA="));
-                lbName.Text= strName;
+                bind_gvTel(" and Name_id = @Name_id", new NpgsqlParameter("Name_id", strName));
+                lbName.Text= Server.HtmlEncode(strName);
 
             }
             else
@@ -35,9 +36,9 @@ public partial class general_Assistant_post_info : Global.BasePage
             }
         }
     }
-    private void bind_gvTel(string strSql)
+    private void bind_gvTel(string strSql, params NpgsqlParameter[] cmdParms)
     {
-        DataTable dt = CRM.BLL.Post_Tel.GetList(strSql).Tables[0];
+        DataTable dt = CRM.BLL.Post_Tel.GetList(strSql, cmdParms).Tables[0];
         gvTel.DataSource = dt;
         gvTel.DataBind();
     }

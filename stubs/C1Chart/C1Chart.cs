@@ -217,14 +217,23 @@ namespace C1.Win.C1Chart
     public class Label
     {
         private readonly Style style = new Style();
+        private readonly AttachMethodData attachMethodData = new AttachMethodData();
 
         public AttachMethodEnum AttachMethod { get; set; }
+        public AttachMethodData AttachMethodData { get { return attachMethodData; } }
         public string Text { get; set; }
         public int Offset { get; set; }
         public bool Connected { get; set; }
         public bool Visible { get; set; }
         public LabelCompassEnum Compass { get; set; }
         public Style Style { get { return style; } }
+    }
+
+    public class AttachMethodData
+    {
+        public int GroupIndex { get; set; }
+        public int SeriesIndex { get; set; }
+        public int PointIndex { get; set; }
     }
 
     public class Style

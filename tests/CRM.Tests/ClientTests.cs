@@ -41,10 +41,12 @@ namespace CRM.Tests
             Assert.Contains("Client " + id, html);
         }
 
-        [Fact]
-        public void ClientInfo_WithAnEmptyClientGuid_OpensWithNothingFilled()
+        [Theory]
+        [InlineData("ClientInfo.aspx?Client_Guid=")]
+        [InlineData("ClientInfo.aspx")]
+        public void ClientInfo_WithNoClientGuid_OpensWithNothingFilled(string page)
         {
-            Assert.Equal("", Site.Text(site.Get("ClientInfo.aspx?Client_Guid="), "LblName"));
+            Assert.Equal("", Site.Text(site.Get(page), "LblName"));
         }
 
         [Fact]
@@ -54,6 +56,8 @@ namespace CRM.Tests
             string html = site.PostBack("ClientInfo.aspx?Client_Guid=" + id, site.Get("ClientInfo.aspx?Client_Guid=" + id), new Dictionary<string, string> { ["BtnTran"] = "x" });
             Assert.Contains("ShowMsg('消息', '客户编号: " + id + "客户已转入中标客户!');", html);
             Assert.Equal(0, Count("Client", "Client_Id", id));
+            site.PostBack("ClientInfo.aspx?Client_Guid=" + id, html, new Dictionary<string, string> { ["BtnTran"] = "x" });
+            Assert.Equal(1, Count("Client_War", "War_Name", name));
             int warId = (int)Site.Sql("select War_Id from Client_War where War_Name = $1", name);
             string edit = site.Get("EditWar.aspx?War_Guid=" + warId);
             Assert.Contains("selCountryChg('China');selProvChg('Beijing');selCityChg('Haidian')", edit);

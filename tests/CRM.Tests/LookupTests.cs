@@ -82,6 +82,14 @@ namespace CRM.Tests
         }
 
         [Theory]
+        [InlineData("tel_info.aspx")]
+        [InlineData("post_info.aspx")]
+        public void TheNameAsked_IsShownAsTyped(string page)
+        {
+            Assert.Contains(">5&lt;6 " + tag + "<", site.Get(page + "?Name_id=5<6 " + tag));
+        }
+
+        [Theory]
         [InlineData("Search.aspx?type=0&where=")]
         [InlineData("PostSearch.aspx?type=1&where=")]
         [InlineData("tel_info.aspx?Name_id=")]
