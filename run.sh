@@ -6,7 +6,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 top=$(pwd)
-web=$top/002_RuntimeSupport/src
+web=$top/RuntimeSupport/src
 run=$top/.run
 packages="mono-devel mono-fastcgi-server4 nginx-light postgresql gcc curl"
 
@@ -30,7 +30,7 @@ database() {
     if [ -z "$(su postgres -c "psql -tAc \"select 1 from pg_database where datname='crm'\"")" ]; then
         su postgres -c "psql -qc 'create database crm owner crm'"
         PGPASSWORD=crm psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U crm -d crm \
-            -f 002_RuntimeSupport/schema.sql -f stubs/access.sql
+            -f RuntimeSupport/schema.sql -f stubs/access.sql
     fi
 }
 
