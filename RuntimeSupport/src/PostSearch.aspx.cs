@@ -22,23 +22,18 @@ public partial class general_Assistant_PostSearch : Global.BasePage
     {
         if (!IsPostBack)
         {
-            int i = Convert.ToInt32(Request.QueryString["type"]);
+            int type = Convert.ToInt32(Request.QueryString["type"]);
             string strwhere = Request.QueryString[NativeBridge.Decode("dwBoAGUAcgBlAA==")].ToString();
             string strsql;
-            while (true)
+            if (type == 0)
             {
-                if (i == 0)
-                {
-                    strsql = NativeBridge.Decode("YQByAGUAYQAgAGwAaQBrAGUAIAAnACUA") + "' + @where + '" + NativeBridge.Decode("JQAnAA==");
-                   
-                }
-                else
-                {
-                    strsql = NativeBridge.Decode("UABvAHMAdABOAG8AIAA9ACAAJwA=") + "' + @where + '" + NativeBridge.Decode("JwA=");
-                 }
-                bdgv_search(strsql, strwhere);
-                break;
+                strsql = NativeBridge.Decode("YQByAGUAYQAgAGwAaQBrAGUAIAAnACUA") + "' + @where + '" + NativeBridge.Decode("JQAnAA==");
             }
+            else
+            {
+                strsql = NativeBridge.Decode("UABvAHMAdABOAG8AIAA9ACAAJwA=") + "' + @where + '" + NativeBridge.Decode("JwA=");
+            }
+            bdgv_search(strsql, strwhere);
         }
     }
 

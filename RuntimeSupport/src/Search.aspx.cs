@@ -22,23 +22,18 @@ public partial class general_Assistant_Search : Global.BasePage
     {
         if (!IsPostBack)
         {
-            int i = Convert.ToInt32(Request.QueryString["type"]);
+            int type = Convert.ToInt32(Request.QueryString["type"]);
             string strwhere = Request.QueryString[NativeBridge.Decode("dwBoAGUAcgBlAA==")].ToString();
             string strsql;
-            while (true)
+            if (type == 0)
             {
-                if (i == 0)
-                {
-                    strsql = NativeBridge.Decode("YQByAGUAYQAgAGwAaQBrAGUAIAAnACUA") + "' + @where + '" + NativeBridge.Decode("JQAnAA==");
-                   
-                }
-                else
-                {
-                    strsql = "contact_Name like @where";
-                 }
-                bdgv_search(strsql, strwhere);
-                break;
+                strsql = NativeBridge.Decode("YQByAGUAYQAgAGwAaQBrAGUAIAAnACUA") + "' + @where + '" + NativeBridge.Decode("JQAnAA==");
             }
+            else
+            {
+                strsql = "contact_Name like @where";
+            }
+            bdgv_search(strsql, strwhere);
         }
     }
 

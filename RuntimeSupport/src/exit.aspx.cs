@@ -18,10 +18,9 @@ public partial class exit : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
-        while (!Page.IsPostBack)
+        if (!Page.IsPostBack)
         {
             Response.Write(NativeBridge.Decode(""));
-            break;
         }
     }
 }
