@@ -19,8 +19,6 @@ public partial class general_ClientManage_EditWar : Global.BasePage
             if (Request[DTKeys.FLD_NAME_War_Guid] != null)
             {
 
-                string War_Guid = Request[DTKeys.FLD_NAME_War_Guid].ToString();
-                
                 ViewState[DTKeys.FLD_NAME_War_Guid] = Request[DTKeys.FLD_NAME_War_Guid].ToString();
                 
                 CRM.Model.Client_War Model = CRM.BLL.Client_War.GetModel(int.Parse(ViewState[DTKeys.FLD_NAME_War_Guid].ToString()));
