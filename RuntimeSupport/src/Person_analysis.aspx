@@ -6,7 +6,7 @@
 <form runat="server">
 <asp:DropDownList ID="DropDownList1" runat="server" />
 <asp:Button ID="Button7" runat="server" Text="Query" OnClick="Button7_Click" />
-<asp:RadioButton ID="Rad1" runat="server" GroupName="ChartType" Text="Bar chart" Checked="true" AutoPostBack="true" OnCheckedChanged="RadioButton1_CheckedChanged" />
+<asp:RadioButton ID="Rad1" runat="server" GroupName="ChartType" Text="Bar chart" Checked="true" AutoPostBack="true" OnCheckedChanged="Rad1_CheckedChanged" />
 <asp:RadioButton ID="Rad2" runat="server" GroupName="ChartType" Text="Line chart" AutoPostBack="true" OnCheckedChanged="Rad2_CheckedChanged" />
 <div id="first" runat="server"><C1WebChart:C1WebChart ID="C1WebChart1" runat="server" /></div>
 <div id="Second" runat="server"><C1WebChart:C1WebChart ID="C1WebChart2" runat="server" /></div>

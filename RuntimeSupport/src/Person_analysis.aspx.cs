@@ -28,14 +28,12 @@ public partial class general_statistical_Person_analysis : Global.BasePage
                 DropDownList1.Items.Add(year.ToString());
             DropDownList1.SelectedValue = DateTime.Now.Year.ToString();
 
-            ItemsType();
+            BindBarChart();
         }
     }
     private string StatisticsQuery(string userId, string year)
     {
-        string dateCondition = this.ViewState[NativeBridge.Decode("")] == null
-            ? NativeBridge.Decode("YQBuAGQAIABEAGEAdABlAE4AbwB3ACAAbABpAGsAZQAgACcA")
-            : NativeBridge.Decode("YQBuAGQAIABEAGEAdABlAE4AbwB3ACAAbABpAGsAZQAgACcA");
+        string dateCondition = NativeBridge.Decode("YQBuAGQAIABEAGEAdABlAE4AbwB3ACAAbABpAGsAZQAgACcA");
         return NativeBridge.Decode("UwBFAEwARQBDAFQAIAAgAHMAdQBtACgAQQBkAGQAQwBvAG4AdAByAGEAYwB0ACkAIABhAHMAIABOAHUAbQAsACcA")
             + year
             + NativeBridge.Decode("LQAnACsAQwBTAHQAcgAoAEQAQQBUAEUAUABBAFIAVAAoACcATQAnACwARABhAHQAZQBOAG8AdwApACkAIABhAHMAIABNAG8AbgB0AGgAZQBzACwAcwB1AG0AIAAoAEEAZABkAEEAbQBvAHUAbgB0ACkAIABhAHMAIABUAG8AdABhAGwAIABmAHIAbwBtACAAUwB0AGEAdABpAHMAdABpAGMAcwAgAHcAaABlAHIAZQAgAFUAcwBlAHIASQBkAD0A")
@@ -48,9 +46,9 @@ public partial class general_statistical_Person_analysis : Global.BasePage
             + year
             + NativeBridge.Decode("LQAnACsAQwBTAHQAcgAoAEQAQQBUAEUAUABBAFIAVAAoACcATQAnACwARABhAHQAZQBOAG8AdwApACkAKQA=");
     }
-    private void ItemsType()
+    private void BindBarChart()
     {
-        string cs1 = DropDownList1.SelectedValue;
+        string year = DropDownList1.SelectedValue;
         C1WebChart1.ChartGroups.Group0.ChartType = Chart2DTypeEnum.Bar;
         C1WebChart1.BackColor = System.Drawing.Color.LightSteelBlue;
         C1WebChart1.ChartGroups[0].Use3D = true;
@@ -61,7 +59,7 @@ public partial class general_statistical_Person_analysis : Global.BasePage
         C1WebChart1.ChartArea.PlotArea.View3D.Elevation = 10;
         C1WebChart1.ChartArea.PlotArea.View3D.Shading = ShadingEnum.ColorShaded;
         string UserId = CRM.Function.Session.User_ID;
-        statData = DbHelperOleDb.Query(StatisticsQuery(UserId, cs1)).Tables[0];
+        statData = DbHelperOleDb.Query(StatisticsQuery(UserId, year)).Tables[0];
 
         if (statData.Rows.Count > 0)
         {
@@ -70,56 +68,53 @@ public partial class general_statistical_Person_analysis : Global.BasePage
         }
         //设置坐标轴的Min属性
         C1WebChart1.ChartArea.AxisY.Min = 0;
-        DataView eventTargetView = new DataView(statData);
-        PointF[] SeriesPoints = new PointF[eventTargetView.Count];
-        PointF[] plannedPoints = new PointF[eventTargetView.Count];
+        DataView statView = new DataView(statData);
+        PointF[] contractPoints = new PointF[statView.Count];
+        PointF[] amountPoints = new PointF[statView.Count];
 
-        for (int i = 0; i < SeriesPoints.Length ; i++)
+        for (int i = 0; i < contractPoints.Length ; i++)
         {
-            float yData = float.Parse(eventTargetView[i][NativeBridge.Decode("TgB1AG0A")].ToString());
-            SeriesPoints[i] = new PointF(i, yData);
+            float yData = float.Parse(statView[i][NativeBridge.Decode("TgB1AG0A")].ToString());
+            contractPoints[i] = new PointF(i, yData);
         }
-        for (int i =  0; i < plannedPoints.Length ; i++)
+        for (int i =  0; i < amountPoints.Length ; i++)
         {
-            float y2Data = float.Parse(eventTargetView[i][NativeBridge.Decode("VABvAHQAYQBsAA==")].ToString());
-            plannedPoints[i] = new PointF(i, y2Data);
+            float y2Data = float.Parse(statView[i][NativeBridge.Decode("VABvAHQAYQBsAA==")].ToString());
+            amountPoints[i] = new PointF(i, y2Data);
         }
 
-        ChartDataSeriesCollection seriesList;
         //在图表上添加另一个Series集合
         C1WebChart1.ChartGroups[0].ChartData.SeriesList.Clear();
         C1WebChart1.ChartGroups[1].ChartData.SeriesList.Clear();
-        ChartDataSeries seriesx = C1WebChart1.ChartGroups[0].ChartData.SeriesList.AddNewSeries();
-        seriesx.Group.Bar.ClusterWidth =  10;
-        seriesx.Label = NativeBridge.Decode("CFQMVAhncGXPkSgAVVNNTzoA/U4pAA==");
-        seriesx.PointData.CopyDataIn(SeriesPoints);
-        ChartDataSeries series = C1WebChart1.ChartGroups[1].ChartData.SeriesList.AddNewSeries();
-        series.Group.Bar.ClusterWidth = 10;
-        series.Label = NativeBridge.Decode("CFQMVAhn0ZGdmCgAVVNNTzoAQ1EpAA=="); //系列标签   
-        series.PointData.CopyDataIn(plannedPoints);
-        seriesList = C1WebChart1.ChartGroups[0].ChartData.SeriesList;
+        ChartDataSeries contractSeries = C1WebChart1.ChartGroups[0].ChartData.SeriesList.AddNewSeries();
+        contractSeries.Group.Bar.ClusterWidth =  10;
+        contractSeries.Label = NativeBridge.Decode("CFQMVAhncGXPkSgAVVNNTzoA/U4pAA==");
+        contractSeries.PointData.CopyDataIn(contractPoints);
+        ChartDataSeries amountSeries = C1WebChart1.ChartGroups[1].ChartData.SeriesList.AddNewSeries();
+        amountSeries.Group.Bar.ClusterWidth = 10;
+        amountSeries.Label = NativeBridge.Decode("CFQMVAhn0ZGdmCgAVVNNTzoAQ1EpAA=="); //系列标签   
+        amountSeries.PointData.CopyDataIn(amountPoints);
         C1WebChart1.ChartLabels.LabelsCollection.Clear();
         
         int index = 0;
         while (index < 2)
         {
             //图表的标签添加在图中, 每组一个系列
-            ChartDataSeries currentSeries = C1WebChart1.ChartGroups[index].ChartData.SeriesList[0];
-            for (int i = 0; i < eventTargetView.Count; i++)
+            for (int i = 0; i < statView.Count; i++)
             {
                 C1.Win.C1Chart.Label addedLabel = C1WebChart1.ChartLabels.LabelsCollection.AddNewLabel();
-                DataRowView eventTarget = eventTargetView[i];
+                DataRowView statRow = statView[i];
                 addedLabel.AttachMethod = AttachMethodEnum.DataIndex;
                 addedLabel.AttachMethodData.GroupIndex = index;
                 addedLabel.AttachMethodData.SeriesIndex = 0;
                 addedLabel.AttachMethodData.PointIndex = i;
                 if (index == 0)
                 {
-                    addedLabel.Text = eventTarget[NativeBridge.Decode("TgB1AG0A")].ToString();
+                    addedLabel.Text = statRow[NativeBridge.Decode("TgB1AG0A")].ToString();
                 }
                 else if (index == 1)
                 {
-                    addedLabel.Text = eventTarget[NativeBridge.Decode("VABvAHQAYQBsAA==")].ToString();
+                    addedLabel.Text = statRow[NativeBridge.Decode("VABvAHQAYQBsAA==")].ToString();
                 }
                 addedLabel.Offset = 10;
                 addedLabel.Connected = false;
@@ -133,29 +128,29 @@ public partial class general_statistical_Person_analysis : Global.BasePage
         C1WebChart1.Header.Text = CRM.Function.Session.User_RealName + "个人工作量图";
         Axis xAxis = C1WebChart1.ChartArea.AxisX;
         xAxis.ValueLabels.Clear();
-        if (SeriesPoints.Length <= 0)
+        if (contractPoints.Length <= 0)
         {
             return;
         }
         xAxis.AnnoMethod = AnnotationMethodEnum.ValueLabels;
         xAxis.AnnotationRotation = -30;
-        for (int i = 0; i < SeriesPoints.Length ; i++)
+        for (int i = 0; i < contractPoints.Length ; i++)
         {
-            DataRowView eventTarget = eventTargetView[i];
-            xAxis.ValueLabels.Add(i, (string)eventTarget[NativeBridge.Decode("TQBvAG4AdABoAGUAcwA=")]);
+            DataRowView statRow = statView[i];
+            xAxis.ValueLabels.Add(i, (string)statRow[NativeBridge.Decode("TQBvAG4AdABoAGUAcwA=")]);
         }
         try
         {
-            xAxis.Max =   SeriesPoints.Length -0.1;
+            xAxis.Max =   contractPoints.Length -0.1;
         }
         catch
         {
            
         }
     }
-    private void ItemsType1()
+    private void BindLineChart()
     {
-        string cs1 = DropDownList1.SelectedValue;
+        string year = DropDownList1.SelectedValue;
         string UserId = CRM.Function.Session.User_ID;
         C1WebChart2.BackColor = System.Drawing.Color.LightSteelBlue;
         C1WebChart2.ChartArea.AxisX.AnnotationRotation = -30;//标签倾斜角度，测试确定为-30°时最佳
@@ -169,65 +164,62 @@ public partial class general_statistical_Person_analysis : Global.BasePage
         C1WebChart2.ChartGroups.Group1.Use3D = false;
         C1WebChart2.ChartGroups.Group1.Stacked = true;
 
-        statData = DbHelperOleDb.Query(StatisticsQuery(UserId, cs1)).Tables[0];
+        statData = DbHelperOleDb.Query(StatisticsQuery(UserId, year)).Tables[0];
 
         if (statData.Rows.Count > 0)
         {
             DataRow[] maxRows = statData.Select("");
             C1WebChart2.ChartArea.AxisY.Max = double.Parse(maxRows[0][NativeBridge.Decode("TgB1AG0A")].ToString());
         }
-        DataView eventTargetView = new DataView(statData);
+        DataView statView = new DataView(statData);
         //设置坐标轴的Min属性
         C1WebChart2.ChartArea.AxisY.Min = 0;
-        PointF[] SeriesPoints = new PointF[eventTargetView.Count];
-        PointF[] plannedPoints = new PointF[eventTargetView.Count];
+        PointF[] contractPoints = new PointF[statView.Count];
+        PointF[] amountPoints = new PointF[statView.Count];
 
-        for (int i = 0; i < SeriesPoints.Length; i++)
+        for (int i = 0; i < contractPoints.Length; i++)
         {
-            float yData = float.Parse(eventTargetView[i][NativeBridge.Decode("TgB1AG0A")].ToString());
-            SeriesPoints[i] = new PointF(i, yData);
+            float yData = float.Parse(statView[i][NativeBridge.Decode("TgB1AG0A")].ToString());
+            contractPoints[i] = new PointF(i, yData);
         }
-        for (int i = 0; i < plannedPoints.Length; i++)
+        for (int i = 0; i < amountPoints.Length; i++)
         {
-            float y2Data = float.Parse(eventTargetView[i][NativeBridge.Decode("VABvAHQAYQBsAA==")].ToString());
-            plannedPoints[i] = new PointF(i, y2Data);
+            float y2Data = float.Parse(statView[i][NativeBridge.Decode("VABvAHQAYQBsAA==")].ToString());
+            amountPoints[i] = new PointF(i, y2Data);
         }
 
-        ChartDataSeriesCollection seriesList;
         //在图表上添加另一个Series集合
         C1WebChart2.ChartGroups[0].ChartData.SeriesList.Clear();
         C1WebChart2.ChartGroups[1].ChartData.SeriesList.Clear();
-        ChartDataSeries seriesx = C1WebChart2.ChartGroups[0].ChartData.SeriesList.AddNewSeries();
-        seriesx.Label = NativeBridge.Decode("CFQMVAhncGXPkSgAVVNNTzoA/U4pAA==");
-        seriesx.FitType = FitTypeEnum.Line;
-        seriesx.PointData.CopyDataIn(SeriesPoints);
-        ChartDataSeries series = C1WebChart2.ChartGroups[1].ChartData.SeriesList.AddNewSeries();
-        series.Label = NativeBridge.Decode("CFQMVAhn0ZGdmCgAVVNNTzoAQ1EpAA=="); //系列标签   
-        series.FitType = FitTypeEnum.Line;
-        series.PointData.CopyDataIn(plannedPoints);
-        seriesList = C1WebChart2.ChartGroups[0].ChartData.SeriesList;
+        ChartDataSeries contractSeries = C1WebChart2.ChartGroups[0].ChartData.SeriesList.AddNewSeries();
+        contractSeries.Label = NativeBridge.Decode("CFQMVAhncGXPkSgAVVNNTzoA/U4pAA==");
+        contractSeries.FitType = FitTypeEnum.Line;
+        contractSeries.PointData.CopyDataIn(contractPoints);
+        ChartDataSeries amountSeries = C1WebChart2.ChartGroups[1].ChartData.SeriesList.AddNewSeries();
+        amountSeries.Label = NativeBridge.Decode("CFQMVAhn0ZGdmCgAVVNNTzoAQ1EpAA=="); //系列标签   
+        amountSeries.FitType = FitTypeEnum.Line;
+        amountSeries.PointData.CopyDataIn(amountPoints);
         C1WebChart2.ChartLabels.LabelsCollection.Clear();
         
         int index = 0;
         while (index < 2)
         {
             //图表的标签添加在图中, 每组一个系列
-            ChartDataSeries currentSeries = C1WebChart2.ChartGroups[index].ChartData.SeriesList[0];
-            for (int i = 0; i < eventTargetView.Count; i++)
+            for (int i = 0; i < statView.Count; i++)
             {
                 C1.Win.C1Chart.Label addedLabel = C1WebChart2.ChartLabels.LabelsCollection.AddNewLabel();
-                DataRowView eventTarget = eventTargetView[i];
+                DataRowView statRow = statView[i];
                 addedLabel.AttachMethod = AttachMethodEnum.DataIndex;
                 addedLabel.AttachMethodData.GroupIndex = index;
                 addedLabel.AttachMethodData.SeriesIndex = 0;
                 addedLabel.AttachMethodData.PointIndex = i;
                 if (index == 0)
                 {
-                    addedLabel.Text = eventTarget[NativeBridge.Decode("TgB1AG0A")].ToString();
+                    addedLabel.Text = statRow[NativeBridge.Decode("TgB1AG0A")].ToString();
                 }
                 else if (index == 1)
                 {
-                    addedLabel.Text = eventTarget[NativeBridge.Decode("VABvAHQAYQBsAA==")].ToString();
+                    addedLabel.Text = statRow[NativeBridge.Decode("VABvAHQAYQBsAA==")].ToString();
                 }
                 
                 addedLabel.Offset = 10;
@@ -243,16 +235,16 @@ public partial class general_statistical_Person_analysis : Global.BasePage
         C1WebChart2.Header.Visible = true;
         Axis xAxis = C1WebChart2.ChartArea.AxisX;
         xAxis.ValueLabels.Clear();
-        if (SeriesPoints.Length <= 0)
+        if (contractPoints.Length <= 0)
         {
             return;
         }
         xAxis.AnnoMethod = AnnotationMethodEnum.ValueLabels;
         xAxis.AnnotationRotation = -30;
-        for (int i = 0; i < SeriesPoints.Length ; i++)
+        for (int i = 0; i < contractPoints.Length ; i++)
         {
-            DataRowView eventTarget = eventTargetView[i];
-            xAxis.ValueLabels.Add(i, (string)eventTarget[NativeBridge.Decode("TQBvAG4AdABoAGUAcwA=")]);
+            DataRowView statRow = statView[i];
+            xAxis.ValueLabels.Add(i, (string)statRow[NativeBridge.Decode("TQBvAG4AdABoAGUAcwA=")]);
         }
     }
 
@@ -265,25 +257,25 @@ public partial class general_statistical_Person_analysis : Global.BasePage
             
             first.Style.Add(NativeBridge.Decode("ZABpAHMAcABsAGEAeQA="), NativeBridge.Decode("bgBvAG4AZQA="));
             Second.Style.Add(NativeBridge.Decode("ZABpAHMAcABsAGEAeQA="), "");
-            ItemsType1();
+            BindLineChart();
         }
         else
         {
             first.Style.Add(NativeBridge.Decode("ZABpAHMAcABsAGEAeQA="), "");
             Second.Style.Add(NativeBridge.Decode("ZABpAHMAcABsAGEAeQA="), NativeBridge.Decode("bgBvAG4AZQA="));
-            ItemsType();
+            BindBarChart();
         }
     }
-    protected void RadioButton1_CheckedChanged(object sender, EventArgs e)
+    protected void Rad1_CheckedChanged(object sender, EventArgs e)
     {
         first.Style.Add(NativeBridge.Decode("ZABpAHMAcABsAGEAeQA="), "");
         Second.Style.Add(NativeBridge.Decode("ZABpAHMAcABsAGEAeQA="), NativeBridge.Decode("bgBvAG4AZQA="));
-        ItemsType();
+        BindBarChart();
     }
     protected void Rad2_CheckedChanged(object sender, EventArgs e)
     {
         first.Style.Add(NativeBridge.Decode("ZABpAHMAcABsAGEAeQA="), NativeBridge.Decode("bgBvAG4AZQA="));
         Second.Style.Add(NativeBridge.Decode("ZABpAHMAcABsAGEAeQA="), "");
-        ItemsType1();
+        BindLineChart();
     }
 }
